@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 using System.Waf.Applications;
-using System.Waf.Applications.Services;
 using System.Windows;
 using System.Windows.Input;
 using Waf.Stopwatch.Applications.Views;
