@@ -1,4 +1,5 @@
 using System.ComponentModel.Composition.Hosting;
+using Waf.Stopwatch.Applications.Properties;
 using Waf.Stopwatch.Applications.ViewModels;
 using Waf.Stopwatch.Applications.Views;
 using Xunit;
@@ -53,6 +54,8 @@ namespace Waf.Stopwatch.Applications.Test
             firstView.Top = 50;
             firstView.IsMaximized = true;
             firstView.Close();
+            // Reading the saved file back shows that the placement outlives the program.
+            Settings.Default.Reload();
 
             TestShellView secondView = ShowShell();
             Assert.Equal(100, secondView.Left);
