@@ -132,7 +132,7 @@ namespace Waf.Stopwatch.Presentation.Views
             // The timer is disabled first and the label is then refreshed once, so the shown time
             // is the value at stop and not the last tick up to 100 ms earlier.
             timer.IsEnabled = false;
-            UpdateElapsedLabel();
+            UpdateTimeLabel();
 
             startButton.Visibility = Visibility.Visible;
             stopButton.Visibility = Visibility.Collapsed;
@@ -140,7 +140,7 @@ namespace Waf.Stopwatch.Presentation.Views
             lapButton.Visibility = Visibility.Collapsed;
         }
 
-        private void UpdateElapsedLabel()
+        private void UpdateTimeLabel()
         {
             // UpdateTarget pulls the current source value into the label even if the source raised
             // no change notification.
@@ -149,7 +149,7 @@ namespace Waf.Stopwatch.Presentation.Views
 
         private void TimerTick(object sender, EventArgs e)
         {
-            UpdateElapsedLabel();
+            UpdateTimeLabel();
         }
 
         private void StartButtonIsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
