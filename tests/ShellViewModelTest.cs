@@ -62,7 +62,7 @@ namespace Waf.Stopwatch.Applications.Test
             Assert.Equal(50, secondView.Top);
             Assert.True(secondView.IsMaximized);
 
-            secondView.Left = 1920;
+            secondView.Left = secondView.VirtualScreenWidth;
             secondView.IsMaximized = false;
             secondView.Close();
 
